@@ -41,21 +41,21 @@ namespace ProConOS_eCLR {
             ZONE_WIDTH = (double)298;
             PLAYER_SPACING = (double)240;
 
-            if ((bool)(!(PREV_Y_POS == Y_POS))) {
-                if ((bool)(!(Y_POS > WALL_OFFSET))) {
+            if (PREV_Y_POS != Y_POS) {
+                if (!(Y_POS > WALL_OFFSET)) {
                     MOV_DIST = (double)1;
                 } else {
                     __temp_1 = (double)2 * ZONE_WIDTH;
                     __temp_2 = WALL_OFFSET + __temp_1;
 
-                    if ((bool)(Y_POS > __temp_2)) {
+                    if (Y_POS > __temp_2) {
                         MOV_DIST = MAX_DIST;
                     } else {
                         __temp_3 = Y_POS > WALL_OFFSET;
                         __temp_4 = WALL_OFFSET + ZONE_WIDTH;
                         __temp_5 = !(Y_POS > __temp_4);
 
-                        if ((bool)(__temp_3 & __temp_5)) {
+                        if (__temp_3 & __temp_5) {
                             MOV_DIST = Y_POS - WALL_OFFSET;
                         } else {
                             __temp_6 = WALL_OFFSET + ZONE_WIDTH;
@@ -64,7 +64,7 @@ namespace ProConOS_eCLR {
                             __temp_9 = WALL_OFFSET + __temp_8;
                             __temp_10 = !(Y_POS > __temp_9);
 
-                            if ((bool)(__temp_7 & __temp_10)) {
+                            if (__temp_7 & __temp_10) {
                                 MOV_DIST = Y_POS - WALL_OFFSET - PLAYER_SPACING;
                             }
                         }
