@@ -45,7 +45,7 @@ namespace ProConOS_eCLR {
                 if (!(Y_POS > WALL_OFFSET)) {
                     MOV_DIST = (double)1;
                 } else {
-                    __temp_1 = (double)2 * ZONE_WIDTH;
+                    __temp_1 = 2 * ZONE_WIDTH;
                     __temp_2 = WALL_OFFSET + __temp_1;
 
                     if (Y_POS > __temp_2) {
@@ -60,7 +60,7 @@ namespace ProConOS_eCLR {
                         } else {
                             __temp_6 = WALL_OFFSET + ZONE_WIDTH;
                             __temp_7 = Y_POS > __temp_6;
-                            __temp_8 = (double)2 * ZONE_WIDTH;
+                            __temp_8 = 2 * ZONE_WIDTH;
                             __temp_9 = WALL_OFFSET + __temp_8;
                             __temp_10 = !(Y_POS > __temp_9);
 
